@@ -143,7 +143,7 @@ namespace Soltarel.ZENBEDEX.Pages
                 item.OpenComponent<MudButton>(0);
                 // Must match the Route attribute on the Harmony page or the tile leads to a
                 // not-found page.
-                item.AddAttribute(1, "Link", "/Harmony");
+                item.AddAttribute(1, "Href", "/Harmony");
                 item.AddAttribute(2, "Style", "width: 100%; height: 100%;");
                 // Uses Panel directly rather than PanelItem because the MudItem here holds the
                 // button, which must wrap the paper to make the whole tile clickable.
@@ -198,7 +198,7 @@ namespace Soltarel.ZENBEDEX.Pages
             button.AddAttribute(1, "Icon", icon);
             // Inherit takes the white text color of the panel rather than a theme color.
             button.AddAttribute(2, "Color", Color.Inherit);
-            button.AddAttribute(3, "Link", link);
+            button.AddAttribute(3, "Href", link);
             button.AddAttribute(4, "Target", "_blank");
             button.CloseComponent();
         };
