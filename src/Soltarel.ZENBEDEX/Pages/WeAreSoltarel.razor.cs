@@ -29,13 +29,11 @@ namespace Soltarel.ZENBEDEX.Pages
             __builder.OpenComponent<global::MudBlazor.MudContainer>(4);
             // ExtraSmall keeps the intro text narrow, while the values section below uses Small,
             // so the two blocks have different widths on wide screens.
-            __builder.AddAttribute(5, "MaxWidth", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.MaxWidth>(global::MudBlazor.MaxWidth.ExtraSmall));
+            __builder.AddAttribute(5, "MaxWidth", global::MudBlazor.MaxWidth.ExtraSmall);
             __builder.AddAttribute(6, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 __builder2.OpenComponent<global::MudBlazor.MudText>(7);
-                // TypeCheck<T> only forces the argument to the parameter's type when building. At
-                // run time it passes the value through unchanged.
-                __builder2.AddAttribute(8, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h3));
-                __builder2.AddAttribute(9, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                __builder2.AddAttribute(8, "Typo", global::MudBlazor.Typo.h3);
+                __builder2.AddAttribute(9, "Align", global::MudBlazor.Align.Center);
                 // Margins of 50px above and below separate the page title from the top bar and
                 // from the intro text.
                 __builder2.AddAttribute(10, "Style", "color: white; font-weight:bold; margin-top: 50px; margin-bottom: 50px;");
@@ -46,8 +44,8 @@ namespace Soltarel.ZENBEDEX.Pages
                 __builder2.CloseComponent();
                 __builder2.AddMarkupContent(13, "\r\n    ");
                 __builder2.OpenComponent<global::MudBlazor.MudText>(14);
-                __builder2.AddAttribute(15, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h5));
-                __builder2.AddAttribute(16, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Left));
+                __builder2.AddAttribute(15, "Typo", global::MudBlazor.Typo.h5);
+                __builder2.AddAttribute(16, "Align", global::MudBlazor.Align.Left);
                 __builder2.AddAttribute(17, "Style", "color:white;");
                 __builder2.AddAttribute(18, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                     // The two <br> tags split the intro into two paragraphs. The text is markup,
@@ -66,8 +64,8 @@ namespace Soltarel.ZENBEDEX.Pages
             // This heading sits outside both containers, so it is centred across the full page
             // width rather than the container width.
             __builder.OpenComponent<global::MudBlazor.MudText>(22);
-            __builder.AddAttribute(23, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h3));
-            __builder.AddAttribute(24, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+            __builder.AddAttribute(23, "Typo", global::MudBlazor.Typo.h3);
+            __builder.AddAttribute(24, "Align", global::MudBlazor.Align.Center);
             // The 20px top margin is smaller than the title's 50px because the two <br> tags above
             // already add space.
             __builder.AddAttribute(25, "Style", "color: white; font-weight:bold; margin-top: 20px; margin-bottom: 50px;");
@@ -78,7 +76,7 @@ namespace Soltarel.ZENBEDEX.Pages
             __builder.CloseComponent();
             __builder.AddMarkupContent(28, "\r\n\r\n");
             __builder.OpenComponent<global::MudBlazor.MudContainer>(29);
-            __builder.AddAttribute(30, "MaxWidth", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.MaxWidth>(global::MudBlazor.MaxWidth.Small));
+            __builder.AddAttribute(30, "MaxWidth", global::MudBlazor.MaxWidth.Small);
             __builder.AddAttribute(31, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
                 // Each value gets its own grid. Rows alternate the picture side: image then text
                 // here, text then image in the next grid, and so on. Swapping item order in one
@@ -88,8 +86,8 @@ namespace Soltarel.ZENBEDEX.Pages
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(34);
                     // xs=12 with sm=6 makes each item fill the row on extra-small screens and take
                     // half the row from sm upward. Two halves give 12 of 12 columns per grid.
-                    __builder3.AddAttribute(35, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(36, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(35, "xs", 12);
+                    __builder3.AddAttribute(36, "sm", 6);
                     // height: 100% lets the image fill its grid cell. Its effect depends on the
                     // height set on the neighbouring paper in the same row.
                     __builder3.AddAttribute(37, "Style", "height: 100%;");
@@ -106,8 +104,8 @@ namespace Soltarel.ZENBEDEX.Pages
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(43, "\r\n        ");
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(44);
-                    __builder3.AddAttribute(45, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(46, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(45, "xs", 12);
+                    __builder3.AddAttribute(46, "sm", 6);
                     // d-flex with align-items-center centres the paper vertically inside its cell
                     // when the image beside it is taller.
                     __builder3.AddAttribute(47, "Class", "d-flex align-items-center");
@@ -116,7 +114,7 @@ namespace Soltarel.ZENBEDEX.Pages
                         // mud-width-full makes the paper span the whole cell, and py-8 adds
                         // vertical padding inside it.
                         __builder4.AddAttribute(50, "Class", "d-flex flex-column align-items-center justify-content-center mud-width-full py-8");
-                        __builder4.AddAttribute(51, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(3));
+                        __builder4.AddAttribute(51, "Elevation", 3);
                         // Only this first panel has a fixed height of 296px. The other panels use
                         // 100%, so they take their height from their content and cell. A longer
                         // text here can overflow the 296px box.
@@ -127,8 +125,8 @@ namespace Soltarel.ZENBEDEX.Pages
                             // headings level across rows.
                             __builder5.AddMarkupContent(54, "<br>\r\n                <br>\r\n                <br>\r\n                ");
                             __builder5.OpenComponent<global::MudBlazor.MudText>(55);
-                            __builder5.AddAttribute(56, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h4));
-                            __builder5.AddAttribute(57, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                            __builder5.AddAttribute(56, "Typo", global::MudBlazor.Typo.h4);
+                            __builder5.AddAttribute(57, "Align", global::MudBlazor.Align.Center);
                             __builder5.AddAttribute(58, "Style", "font-weight:bold");
                             __builder5.AddAttribute(59, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.AddContent(60, "Innovation");
@@ -141,7 +139,7 @@ namespace Soltarel.ZENBEDEX.Pages
                             __builder5.OpenComponent<global::MudBlazor.MudContainer>(62);
                             __builder5.AddAttribute(63, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.OpenComponent<global::MudBlazor.MudText>(64);
-                                __builder6.AddAttribute(65, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                                __builder6.AddAttribute(65, "Align", global::MudBlazor.Align.Center);
                                 // The 10px top margin adds to the <br> before it to space the body
                                 // text from the heading.
                                 __builder6.AddAttribute(66, "Style", "margin-top: 10px;");
@@ -172,23 +170,23 @@ namespace Soltarel.ZENBEDEX.Pages
                 __builder2.AddAttribute(71, "Style", "margin-top: 20px");
                 __builder2.AddAttribute(72, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(73);
-                    __builder3.AddAttribute(74, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(75, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(74, "xs", 12);
+                    __builder3.AddAttribute(75, "sm", 6);
                     // Text-first rows put the panel item first. The alignment classes stay the
                     // same as in the image-first rows.
                     __builder3.AddAttribute(76, "Class", "d-flex align-items-center");
                     __builder3.AddAttribute(77, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                         __builder4.OpenComponent<global::MudBlazor.MudPaper>(78);
                         __builder4.AddAttribute(79, "Class", "d-flex flex-column align-items-center justify-content-center mud-width-full py-8");
-                        __builder4.AddAttribute(80, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(3));
+                        __builder4.AddAttribute(80, "Elevation", 3);
                         // height: 100% has no fixed reference here, so this panel grows with its
                         // text rather than matching the first panel's 296px.
                         __builder4.AddAttribute(81, "Style", "background-color:#292680; color:white; height:100%; margin: 0;");
                         __builder4.AddAttribute(82, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
                             __builder5.AddMarkupContent(83, "<br>\r\n                <br>\r\n                <br>\r\n                ");
                             __builder5.OpenComponent<global::MudBlazor.MudText>(84);
-                            __builder5.AddAttribute(85, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h4));
-                            __builder5.AddAttribute(86, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                            __builder5.AddAttribute(85, "Typo", global::MudBlazor.Typo.h4);
+                            __builder5.AddAttribute(86, "Align", global::MudBlazor.Align.Center);
                             __builder5.AddAttribute(87, "Style", "font-weight:bold");
                             __builder5.AddAttribute(88, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.AddContent(89, "Social Impact");
@@ -199,7 +197,7 @@ namespace Soltarel.ZENBEDEX.Pages
                             __builder5.OpenComponent<global::MudBlazor.MudContainer>(91);
                             __builder5.AddAttribute(92, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.OpenComponent<global::MudBlazor.MudText>(93);
-                                __builder6.AddAttribute(94, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                                __builder6.AddAttribute(94, "Align", global::MudBlazor.Align.Center);
                                 __builder6.AddAttribute(95, "Style", "margin-top: 10px;");
                                 __builder6.AddAttribute(96, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder7) => {
                                     // The apostrophe is escaped only for the C# string literal.
@@ -221,8 +219,8 @@ namespace Soltarel.ZENBEDEX.Pages
                     // the same.
                     __builder3.AddMarkupContent(98, "\r\n         ");
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(99);
-                    __builder3.AddAttribute(100, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(101, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(100, "xs", 12);
+                    __builder3.AddAttribute(101, "sm", 6);
                     // The image item sits second in this row, so on wide screens the picture
                     // appears on the right.
                     __builder3.AddAttribute(102, "Style", "height: 100%;");
@@ -246,8 +244,8 @@ namespace Soltarel.ZENBEDEX.Pages
                 __builder2.AddAttribute(110, "Style", "margin-top: 20px");
                 __builder2.AddAttribute(111, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(112);
-                    __builder3.AddAttribute(113, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(114, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(113, "xs", 12);
+                    __builder3.AddAttribute(114, "sm", 6);
                     __builder3.AddAttribute(115, "Style", "height: 100%;");
                     __builder3.AddAttribute(116, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                         __builder4.OpenComponent<global::MudBlazor.MudImage>(117);
@@ -260,21 +258,21 @@ namespace Soltarel.ZENBEDEX.Pages
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(121, "\r\n        ");
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(122);
-                    __builder3.AddAttribute(123, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(124, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(123, "xs", 12);
+                    __builder3.AddAttribute(124, "sm", 6);
                     __builder3.AddAttribute(125, "Class", "d-flex align-items-center");
                     __builder3.AddAttribute(126, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                         __builder4.OpenComponent<global::MudBlazor.MudPaper>(127);
                         __builder4.AddAttribute(128, "Class", "d-flex flex-column align-items-center justify-content-center mud-width-full py-8");
-                        __builder4.AddAttribute(129, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(3));
+                        __builder4.AddAttribute(129, "Elevation", 3);
                         // The panel styles repeat in every row. A change to colour, elevation or
                         // margin has to be made in each copy to keep the rows consistent.
                         __builder4.AddAttribute(130, "Style", "background-color:#292680; color:white; height: 100%; margin: 0;");
                         __builder4.AddAttribute(131, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
                             __builder5.AddMarkupContent(132, "<br>\r\n                <br>\r\n                <br>\r\n                ");
                             __builder5.OpenComponent<global::MudBlazor.MudText>(133);
-                            __builder5.AddAttribute(134, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h4));
-                            __builder5.AddAttribute(135, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                            __builder5.AddAttribute(134, "Typo", global::MudBlazor.Typo.h4);
+                            __builder5.AddAttribute(135, "Align", global::MudBlazor.Align.Center);
                             __builder5.AddAttribute(136, "Style", "font-weight:bold");
                             __builder5.AddAttribute(137, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.AddContent(138, "Diversity and Inclusion");
@@ -287,7 +285,7 @@ namespace Soltarel.ZENBEDEX.Pages
                             __builder5.OpenComponent<global::MudBlazor.MudContainer>(140);
                             __builder5.AddAttribute(141, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.OpenComponent<global::MudBlazor.MudText>(142);
-                                __builder6.AddAttribute(143, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                                __builder6.AddAttribute(143, "Align", global::MudBlazor.Align.Center);
                                 __builder6.AddAttribute(144, "Style", "margin-top: 10px;");
                                 __builder6.AddAttribute(145, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder7) => {
                                     __builder7.AddMarkupContent(146, "\r\n                        We embrace diversity and believe that true innovation comes from diverse backgrounds and perspectives. We foster an inclusive environment that values and respects all individuals.\r\n                    ");
@@ -313,19 +311,19 @@ namespace Soltarel.ZENBEDEX.Pages
                 __builder2.AddAttribute(149, "Style", "margin-top: 20px");
                 __builder2.AddAttribute(150, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(151);
-                    __builder3.AddAttribute(152, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(153, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(152, "xs", 12);
+                    __builder3.AddAttribute(153, "sm", 6);
                     __builder3.AddAttribute(154, "Class", "d-flex align-items-center");
                     __builder3.AddAttribute(155, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                         __builder4.OpenComponent<global::MudBlazor.MudPaper>(156);
                         __builder4.AddAttribute(157, "Class", "d-flex flex-column align-items-center justify-content-center mud-width-full py-8");
-                        __builder4.AddAttribute(158, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(3));
+                        __builder4.AddAttribute(158, "Elevation", 3);
                         __builder4.AddAttribute(159, "Style", "background-color:#292680; color:white; height: 100%; margin: 0;");
                         __builder4.AddAttribute(160, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
                             __builder5.AddMarkupContent(161, "<br>\r\n                <br>\r\n                <br>\r\n                ");
                             __builder5.OpenComponent<global::MudBlazor.MudText>(162);
-                            __builder5.AddAttribute(163, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h4));
-                            __builder5.AddAttribute(164, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                            __builder5.AddAttribute(163, "Typo", global::MudBlazor.Typo.h4);
+                            __builder5.AddAttribute(164, "Align", global::MudBlazor.Align.Center);
                             __builder5.AddAttribute(165, "Style", "font-weight:bold");
                             __builder5.AddAttribute(166, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.AddContent(167, "Continuous Learning");
@@ -336,7 +334,7 @@ namespace Soltarel.ZENBEDEX.Pages
                             __builder5.OpenComponent<global::MudBlazor.MudContainer>(169);
                             __builder5.AddAttribute(170, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.OpenComponent<global::MudBlazor.MudText>(171);
-                                __builder6.AddAttribute(172, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                                __builder6.AddAttribute(172, "Align", global::MudBlazor.Align.Center);
                                 __builder6.AddAttribute(173, "Style", "margin-top: 10px;");
                                 __builder6.AddAttribute(174, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder7) => {
                                     __builder7.AddMarkupContent(175, "\r\n                        We value continuous learning and growth. We provide mentorship, training, and development opportunities to empower our team members to reach their full potential.\r\n                    ");
@@ -354,8 +352,8 @@ namespace Soltarel.ZENBEDEX.Pages
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(176, "\r\n         ");
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(177);
-                    __builder3.AddAttribute(178, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(179, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(178, "xs", 12);
+                    __builder3.AddAttribute(179, "sm", 6);
                     __builder3.AddAttribute(180, "Style", "height: 100%;");
                     __builder3.AddAttribute(181, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                         __builder4.OpenComponent<global::MudBlazor.MudImage>(182);
@@ -376,8 +374,8 @@ namespace Soltarel.ZENBEDEX.Pages
                 __builder2.AddAttribute(188, "Style", "margin-top: 20px");
                 __builder2.AddAttribute(189, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(190);
-                    __builder3.AddAttribute(191, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(192, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(191, "xs", 12);
+                    __builder3.AddAttribute(192, "sm", 6);
                     __builder3.AddAttribute(193, "Style", "height: 100%;");
                     __builder3.AddAttribute(194, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                         __builder4.OpenComponent<global::MudBlazor.MudImage>(195);
@@ -390,19 +388,19 @@ namespace Soltarel.ZENBEDEX.Pages
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(199, "\r\n        ");
                     __builder3.OpenComponent<global::MudBlazor.MudItem>(200);
-                    __builder3.AddAttribute(201, "xs", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                    __builder3.AddAttribute(202, "sm", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(6));
+                    __builder3.AddAttribute(201, "xs", 12);
+                    __builder3.AddAttribute(202, "sm", 6);
                     __builder3.AddAttribute(203, "Class", "d-flex align-items-center");
                     __builder3.AddAttribute(204, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                         __builder4.OpenComponent<global::MudBlazor.MudPaper>(205);
                         __builder4.AddAttribute(206, "Class", "d-flex flex-column align-items-center justify-content-center mud-width-full py-8");
-                        __builder4.AddAttribute(207, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(3));
+                        __builder4.AddAttribute(207, "Elevation", 3);
                         __builder4.AddAttribute(208, "Style", "background-color:#292680; color:white; height: 100%; margin: 0;");
                         __builder4.AddAttribute(209, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
                             __builder5.AddMarkupContent(210, "<br>\r\n                <br>\r\n                <br>\r\n                ");
                             __builder5.OpenComponent<global::MudBlazor.MudText>(211);
-                            __builder5.AddAttribute(212, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h4));
-                            __builder5.AddAttribute(213, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                            __builder5.AddAttribute(212, "Typo", global::MudBlazor.Typo.h4);
+                            __builder5.AddAttribute(213, "Align", global::MudBlazor.Align.Center);
                             __builder5.AddAttribute(214, "Style", "font-weight:bold");
                             __builder5.AddAttribute(215, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.AddContent(216, "Collaboration");
@@ -413,7 +411,7 @@ namespace Soltarel.ZENBEDEX.Pages
                             __builder5.OpenComponent<global::MudBlazor.MudContainer>(218);
                             __builder5.AddAttribute(219, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                                 __builder6.OpenComponent<global::MudBlazor.MudText>(220);
-                                __builder6.AddAttribute(221, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                                __builder6.AddAttribute(221, "Align", global::MudBlazor.Align.Center);
                                 __builder6.AddAttribute(222, "Style", "margin-top: 10px;");
                                 __builder6.AddAttribute(223, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder7) => {
                                     // The trailing spaces before the line break collapse in HTML
