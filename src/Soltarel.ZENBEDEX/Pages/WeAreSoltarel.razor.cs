@@ -1,11 +1,8 @@
-#pragma warning disable 1591
-
 namespace Soltarel.ZENBEDEX.Pages
 {
     [global::Microsoft.AspNetCore.Components.RouteAttribute("/who-are-we")]
     public partial class WeAreSoltarel : global::Microsoft.AspNetCore.Components.ComponentBase
     {
-        #pragma warning disable 1998
         /// <summary>
         /// Sequence numbers (the first argument of every builder call) must be unique, constant
         /// literals in this method. The renderer matches frames across re-renders by these numbers,
@@ -445,7 +442,5 @@ namespace Soltarel.ZENBEDEX.Pages
             // stops once the component leaves the tree.
             __builder.AddMarkupContent(226, "<style>\r\n    body{\r\n        background-color: #3532a7;\r\n    }\r\n</style>");
         }
-        #pragma warning restore 1998
     }
 }
-#pragma warning restore 1591
